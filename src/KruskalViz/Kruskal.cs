@@ -39,12 +39,12 @@ namespace Kruskal
             if (left >= right) return;
 
             int small = left, big = right;
-            int average = graph[(left + right) / 2].Cost;
+            int pivot = graph[(left + right) / 2].Cost;
 
             do
             {
-                while (graph[small].Cost < average && small < right) small++;
-                while (average < graph[big].Cost && big > left) big--;
+                while (graph[small].Cost < pivot && small < right) small++;
+                while (pivot < graph[big].Cost && big > left) big--;
 
                 if (small <= big)
                 {
